@@ -23,7 +23,7 @@ namespace Tagging
         /// phone section.
         /// </summary>
         internal const string DefaultTagKeywords =
-            @"PhoneTagsUpdater:"
+            "PhoneTagsUpdater:"
             + "\nTelephone"
             + "\nPhone"
             + "\nTel"
