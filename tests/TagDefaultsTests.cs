@@ -4,7 +4,7 @@ using Xunit;
 namespace Tagging
 {
     /// <summary>
-    /// One test for each job: the default keywords, the settings keys and the default states.
+    /// Tests of the default keywords, the settings keys and the default states.
     /// </summary>
     public class TagDefaultsTests
     {
